@@ -5,6 +5,21 @@ namespace AxTellTailXControl1
     using System.Windows.Forms;
     using System.Security.Permissions;
 
+    public class AxTellTailX : AxHost {
+        private ConnectionPointCookie cookie;
+        public AxTellTailX() : base("4f0b7c2e-9d3a-4b61-a8e5-2c7d1f6e9b30") { }
+        public event System.EventHandler OnSecondaryInstance, OnMapFileFailure, OnMutexFailure, OnWriteUserString, OnReadUserString;
+        protected override void CreateSink() {
+            cookie = new ConnectionPointCookie(GetOcx(), new AxTellTailXEventMulticaster(this), typeof(TellTailXControl1.ITellTailXEvents));
+        }
+        protected override void DetachSink() { cookie.Disconnect(); }
+        internal void RaiseOnOnSecondaryInstance(object sender, System.EventArgs e) { OnSecondaryInstance?.Invoke(sender, e); }
+        internal void RaiseOnOnMapFileFailure(object sender, System.EventArgs e) { OnMapFileFailure?.Invoke(sender, e); }
+        internal void RaiseOnOnMutexFailure(object sender, System.EventArgs e) { OnMutexFailure?.Invoke(sender, e); }
+        internal void RaiseOnOnWriteUserString(object sender, System.EventArgs e) { OnWriteUserString?.Invoke(sender, e); }
+        internal void RaiseOnOnReadUserString(object sender, System.EventArgs e) { OnReadUserString?.Invoke(sender, e); }
+    }
+    
     /// <summary>
     /// COM sees this sink only through ITellTailXEvents, since no class interface is generated for
     /// it.
