@@ -3,7 +3,6 @@ namespace AxTellTailXControl1
     using System;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using System.Security.Permissions;
 
     public class AxTellTailX : AxHost {
         private ConnectionPointCookie cookie;
