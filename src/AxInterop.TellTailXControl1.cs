@@ -4,7 +4,8 @@ namespace AxTellTailXControl1
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
-    public class AxTellTailX : AxHost {
+    public class AxTellTailX : AxHost
+    {
         private ConnectionPointCookie cookie;
         public AxTellTailX() : base("4f0b7c2e-9d3a-4b61-a8e5-2c7d1f6e9b30") { }
         public event System.EventHandler OnSecondaryInstance, OnMapFileFailure, OnMutexFailure, OnWriteUserString, OnReadUserString;
